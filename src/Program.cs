@@ -62,6 +62,11 @@ namespace ProtoTypical
         }
     }
 
+    class Cup : CloneableStub
+    {
+        public int Height { get; set; }
+    }
+
     public class Factory
     {
     }
