@@ -11,7 +11,7 @@ namespace ProtoTypical
             Cup cup1 = new Cup();
             cup1.Height = 2;
 
-            // Cup's Clone is not shown, so whether cup2 shares state with cup1 rests on that
+            // Cup takes its Clone from CloneableStub, so whether cup2 shares state with cup1 rests on that
             // method; Height is then set on the copy only.
             Cup cup2 = (Cup)cup1.Clone();
             cup2.Height = 1;
